@@ -22,6 +22,19 @@ public class Moves : MonoBehaviour
 	public GameObject Waku8;
 	public GameObject Waku9;
 	public GameObject Waku10;
+	public void ItemHold(int no){
+		// Called by inventory frame no (1 to 10). Holds item no when it is picked up (flag no) and
+		// not placed (20+no), and releases the item held before: one item in hand.
+		if (FlagManager.Instance.flags[no] && FlagManager.Instance.flags[20 + no] == false) {
+			GameObject[] waku = { Waku1, Waku2, Waku3, Waku4, Waku5, Waku6, Waku7, Waku8, Waku9, Waku10 };
+			for (int i = 1; i <= 10; i++) {
+				FlagManager.Instance.flags[10 + i] = false;
+				waku[i - 1].SetActive(false);
+			}
+			FlagManager.Instance.flags[10 + no] = true;
+			waku[no - 1].SetActive(true);
+		}
+	}
 	public void Save(){
 		// Writes every flag under its own key, stored as 1 for true and 0 for false. For example,
 		// index 7 is saved as "flag007".
@@ -196,11 +209,10 @@ public class Moves : MonoBehaviour
 		}
 	}
 	public void Item2use2no43(){
-		// Here 22 is set but 12 is not cleared, so item 2 still counts as held after this
-		// placement.
 		if (FlagManager.Instance.flags[12] && FlagManager.Instance.flags[81] && FlagManager.Instance.flags[82] == false) {
 			FlagManager.Instance.flags[120] = true;
 			FlagManager.Instance.flags[22] = true;
+			FlagManager.Instance.flags[12] = false;
 			AudioManager.Instance.PlaySE(5);
 			STAGE087();
 			Waku2.SetActive(false);
@@ -277,6 +289,7 @@ public class Moves : MonoBehaviour
 			FlagManager.Instance.flags[24] = true;
 			FlagManager.Instance.flags[14] = false;
 			AudioManager.Instance.PlaySE(14);
+			Waku4.SetActive(false);
 			STAGE045();
 		}
 			
