@@ -121,9 +121,14 @@ namespace UnityEngine
 	{
 		const string FileName = "PlayerPrefs.txt";
 
+		static Dictionary<string, int> prefs;
+
+		// Read from the file once, at the first call.
 		static Dictionary<string, int> Load ()
 		{
-			var prefs = new Dictionary<string, int> ();
+			if (prefs != null)
+				return prefs;
+			prefs = new Dictionary<string, int> ();
 			if (File.Exists (FileName))
 				foreach (var line in File.ReadAllLines (FileName)) {
 					var parts = line.Split ('\t');
@@ -134,8 +139,7 @@ namespace UnityEngine
 
 		public static void SetInt (string key, int value)
 		{
-			var prefs = Load ();
-			prefs [key] = value;
+			Load () [key] = value;
 			var lines = new List<string> ();
 			foreach (var pair in prefs)
 				lines.Add (pair.Key + "\t" + pair.Value);
