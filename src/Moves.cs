@@ -41,8 +41,8 @@ public class Moves : MonoBehaviour
 		for (int i = 0; i < FlagManager.Instance.flags.Length; i++) {
 			// D3 pads the index to three digits, so keys stay in the same form only up to index
 			// 999. Index 1000 would give the four-digit key "flag1000".
-			string fileName = string.Format ("flag{0:D3}", i);
-			PlayerPrefs.SetInt (fileName, FlagManager.Instance.flags [i] ? 1 : 0);
+			string key = string.Format ("flag{0:D3}", i);
+			PlayerPrefs.SetInt (key, FlagManager.Instance.flags [i] ? 1 : 0);
 		}
 	}
 	public void LRboxno48(){
