@@ -27,7 +27,7 @@ public class GameTests
 		return output.ToString().Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries);
 	}
 
-	// Job 1
+	// Moving between rooms
 	[Fact]
 	public void Idou01no02ChoosesTheRoomByWhetherItem2IsPickedUp(){
 		Assert.Empty(Printed(moves.Idou01no02));
@@ -52,7 +52,7 @@ public class GameTests
 		Assert.Equal(-82500, RoomX);
 	}
 
-	// Job 2
+	// Picking items up
 	[Fact]
 	public void PickupSetsFlagsPlaysSound1AndShowsItemAndRoom(){
 		Assert.Equal(new[] { "sound 1" }, Printed(moves.Item2get1no02));
@@ -72,7 +72,7 @@ public class GameTests
 		Assert.True(flags[27]);
 	}
 
-	// Job 3
+	// Holding an item
 	[Fact]
 	public void HoldingTakesOnlyAPickedUpItemThatIsNotPlacedAndReleasesTheOneBefore(){
 		moves.ItemHold(3);
@@ -90,7 +90,7 @@ public class GameTests
 		Assert.False(flags[11] || moves.Waku1.activeSelf);
 	}
 
-	// Job 4
+	// Using and placing items
 	[Fact]
 	public void PlacingAHeldItemSetsItsFlagsAndEmptiesTheHand(){
 		moves.Item2get1no02();
@@ -140,7 +140,7 @@ public class GameTests
 		Assert.Equal(-150000, RoomX);
 	}
 
-	// Job 5
+	// Direct room and item views
 	[Fact]
 	public void ViewsMoveThePanels(){
 		moves.STAGE120();
@@ -149,7 +149,7 @@ public class GameTests
 		Assert.Equal(82500, ItemX);
 	}
 
-	// Job 6
+	// Saving the flags
 	[Fact]
 	public void SaveWritesEveryFlagAsOneOrZero(){
 		flags[7] = true;
@@ -158,14 +158,14 @@ public class GameTests
 		Assert.Equal(0, PlayerPrefs.GetInt("flag008"));
 	}
 
-	// Job 7
+	// Endings
 	[Fact]
 	public void EndingFadesToItsSceneAndRemovesMoves(){
 		Assert.Equal(new[] { "scene ending2 loaded", "sound 28" }, Printed(moves.GameEnding2));
 		Assert.Null(moves.gameObject.GetComponent<Moves>());
 	}
 
-	// Job 8
+	// Rewarded video ad
 	[Fact]
 	public void MoviePlayTriesMaioThenUnityAdsThenNothing(){
 		Assert.Equal(new[] { "maio video played" }, Printed(scene.ad.MoviePlay));
